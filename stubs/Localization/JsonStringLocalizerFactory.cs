@@ -80,7 +80,7 @@ public class JsonStringLocalizerFactory(
             if (file.Exists)
             {
                 using var stream = file.CreateReadStream();
-                return JsonDocument.Parse(stream).RootElement.GetProperty("texts").Deserialize<Dictionary<string, string>>();
+                return JsonSerializer.Deserialize<JsonElement>(stream).GetProperty("texts").Deserialize<Dictionary<string, string>>();
             }
         }
         return new Dictionary<string, string>();
